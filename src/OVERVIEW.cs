@@ -1,6 +1,9 @@
 using System;
 using System.Numerics;
 
+public abstract class Base_BloodType<B> {
+}
+
 /// <summary>
 /// A record holding two values and a link to the next record; a chain ends at a Leaf.
 /// </summary>
@@ -38,6 +41,37 @@ public class BloodType_Node<B> : Base_BloodType<B> {
     s += this._a1.ToString();
     s += ", ";
     s += this._a2.ToString();
+    s += ")";
+    return s;
+  }
+}
+
+public class BloodType_Leaf<B> : Base_BloodType<B> {
+  public readonly B _a0;
+  public readonly B _a1;
+  public BloodType_Leaf(B _a0, B _a1) {
+    this._a0 = _a0;
+    this._a1 = _a1;
+  }
+  public override bool Equals(object other) {
+    var oth = other as BloodType_Leaf<B>;
+    return oth != null && this._a0.Equals(oth._a0) && this._a1.Equals(oth._a1);
+  }
+  public override int GetHashCode() {
+    ulong hash = 5381;
+    hash = ((hash << 5) + hash) + 1;
+    {
+      hash = ((hash << 5) + hash) + ((ulong)this._a0.GetHashCode());
+      hash = ((hash << 5) + hash) + ((ulong)this._a1.GetHashCode());
+    }
+    return (int) hash;
+  }
+  public override string ToString() {
+    string s = "BloodType.Leaf";
+    s += "(";
+    s += this._a0.ToString();
+    s += ", ";
+    s += this._a1.ToString();
     s += ")";
     return s;
   }
