@@ -30,13 +30,8 @@ public class __default {
   }
   public static void Main() {
     BloodType<BigInteger> _0_t1;
-    BloodType<BigInteger> _nw0 = new BloodType<BigInteger>();
-    _0_t1 = _nw0;
-    // Replaces the empty wrapper just assigned, so the default Leaf is never printed.
     _0_t1 = new BloodType<BigInteger>(new BloodType_Leaf<BigInteger>(new BigInteger(1), new BigInteger(2)));
     BloodType<BigInteger> _1_t2;
-    BloodType<BigInteger> _nw1 = new BloodType<BigInteger>();
-    _1_t2 = _nw1;
     _1_t2 = new BloodType<BigInteger>(new BloodType_Node<BigInteger>(new BigInteger(7), new BigInteger(5), _0_t1));
     // Prints "75 12 " because the Node comes first and links back to the Leaf.
     Print(_1_t2);
