@@ -21,8 +21,7 @@ public class __default {
         System.Console.Write((_2_data).ToString());
         System.Console.Write((_3_color).ToString());
         System.Console.Write(" ");
-        BloodType<BigInteger> _in0 = _4_back;
-        t = _in0;
+        t = _4_back;
         continue;
       }
       break;
@@ -35,6 +34,6 @@ public class __default {
     _1_t2 = new BloodType<BigInteger>(new BloodType_Node<BigInteger>(new BigInteger(7), new BigInteger(5), _0_t1));
     // Prints "75 12 " because the Node comes first and links back to the Leaf.
     Print(_1_t2);
-    System.Console.Write(((char)10));
+    System.Console.Write('\n');
   }
 } // end of class __default
